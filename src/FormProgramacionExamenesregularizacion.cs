@@ -329,11 +329,13 @@ namespace ProgramacionExamenesRegularizacion {
         void obtenParametrosDias(ref String[] parametros_dias, int i, int n) {
             for (int j = 0; j < 6; j++) {
                 // Builds the six weekday filters, Monday 1 to Saturday 6, for the timetable query.
-                // A weekday keeps its digit only if it falls in [i, i + n); every other position
-                // gets "~". For example, a range that starts on a Wednesday (3) and spans 3 days
-                // gives "~","~","3","4","5","~". n counts calendar days, so weekend days in the
-                // range also use up positions.
-                parametros_dias[j] = (j + 1) < i || (j + 1) >= i + n ? "~" : (j + 1).ToString();
+                // A weekday keeps its digit only if it lies fewer than n days after the first
+                // day's weekday i, counting on past Sunday (7) into the next week; every other
+                // position gets "~". For example, a range that starts on a Wednesday (3) and spans
+                // 3 days gives "~","~","3","4","5","~", and one that starts on a Sunday and spans
+                // 3 days gives "1","2","~","~","~","~". n counts calendar days, so weekend days in
+                // the range also use up positions.
+                parametros_dias[j] = (j + 1 - i + 7) % 7 >= n ? "~" : (j + 1).ToString();
             }
         }
 

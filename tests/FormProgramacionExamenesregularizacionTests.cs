@@ -108,12 +108,16 @@ namespace ProgramacionExamenesRegularizacion.Tests {
             Assert.True(boton.Enabled && modos.Enabled);
         }
 
-        static void Dias(FormListaDeDias dialogo) {
-            // Monday to Friday of one week.
-            Control<DateTimePicker>(dialogo, "dateTimePickerInicio").Value = new DateTime(2026, 12, 14);
-            Control<DateTimePicker>(dialogo, "dateTimePickerTermino").Value = new DateTime(2026, 12, 18);
-            Control<Button>(dialogo, "buttonAceptar").PerformClick();
+        static Action<FormListaDeDias> Dias(DateTime inicio, DateTime termino) {
+            return dialogo => {
+                Control<DateTimePicker>(dialogo, "dateTimePickerInicio").Value = inicio;
+                Control<DateTimePicker>(dialogo, "dateTimePickerTermino").Value = termino;
+                Control<Button>(dialogo, "buttonAceptar").PerformClick();
+            };
         }
+
+        // Monday to Friday of one week.
+        static readonly Action<FormListaDeDias> SEMANA = Dias(new DateTime(2026, 12, 14), new DateTime(2026, 12, 18));
 
         [Fact]
         public void ListaSoloLosGruposDelTipoCicloPeriodoYMes() {
@@ -144,7 +148,7 @@ namespace ProgramacionExamenesRegularizacion.Tests {
 
         [Fact]
         public void GruposFaltantesTomanUnHorarioDeSuMateriaODeSuCarrera() {
-            Responde<FormListaDeDias>(Dias);
+            Responde(SEMANA);
             Programa(1);
             // Its own subject's slot on Wednesday.
             Assert.Equal("2026-12-16 08:00:00 L-01", Grupo("A"));
@@ -156,7 +160,7 @@ namespace ProgramacionExamenesRegularizacion.Tests {
 
         [Fact]
         public void TodosLosGruposSeReprogramanOQuedanSinFecha() {
-            Responde<FormListaDeDias>(Dias);
+            Responde(SEMANA);
             Programa(2);
             Assert.Equal("2026-12-16 08:00:00 L-01", Grupo("A"));
             // Its own slot went to group B, so a free one of the same career on the least loaded day.
@@ -164,6 +168,12 @@ namespace ProgramacionExamenesRegularizacion.Tests {
             // Its teacher has no timetable.
             Assert.Equal("", Grupo("D"));
             Assert.Equal(new[] { "", "" }, Fila(3).Skip(5));
+
+            // From a Sunday into the next week: Monday and Tuesday are in the range.
+            Responde(Dias(new DateTime(2026, 12, 13), new DateTime(2026, 12, 15)));
+            Programa(2);
+            Assert.Equal("2026-12-15 10:00:00 L-02", Grupo("A"));
+            Assert.Equal("2026-12-14 07:00:00 X-1", Grupo("B"));
         }
     }
 }
