@@ -154,9 +154,9 @@ namespace ProgramacionExamenesRegularizacion {
             if (comboBoxModo.SelectedIndex == 0) {
                 if(dataGridViewListaProgramacionExamenes.SelectedRows.Count > 0) {
 
-                    // Using this index on GRUPOS relies on grid row i having been filled from
-                    // GRUPOS row i.
-                    int i = dataGridViewListaProgramacionExamenes.SelectedRows[0].Index;
+                    // The "No." cell holds the GRUPOS row plus one, so the index stays right after
+                    // the user sorts the grid by a column.
+                    int i = Convert.ToInt32(dataGridViewListaProgramacionExamenes.SelectedRows[0].Cells[0].Value) - 1;
 
                     FormCapturaProgramacion formulario_captura_programacion = new FormCapturaProgramacion(CADENA_CONEXION);
                     formulario_captura_programacion.ShowDialog();

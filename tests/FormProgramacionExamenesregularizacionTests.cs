@@ -144,6 +144,17 @@ namespace ProgramacionExamenesRegularizacion.Tests {
             Responde<FormCapturaProgramacion>(dialogo => Control<Button>(dialogo, "buttonCancelar").PerformClick());
             Programa(0);
             Assert.Equal("", Grupo("A"));
+
+            // Sorted by subject, descending: ALGEBRA, group A, is now the last row.
+            Lista.Sort(Lista.Columns[2], System.ComponentModel.ListSortDirection.Descending);
+            Lista.CurrentCell = Lista.Rows[3].Cells[0];
+            Responde<FormCapturaProgramacion>(dialogo => {
+                Control<TextBox>(dialogo, "textBoxSalon").Text = "S-21";
+                Control<Button>(dialogo, "buttonAceptar").PerformClick();
+            });
+            Programa(0);
+            Assert.EndsWith(" S-21", Grupo("A"));
+            Assert.Equal("2026-12-02 09:30:00 OLD2", Grupo("D"));
         }
 
         [Fact]
