@@ -18,7 +18,7 @@ namespace ProgramacionExamenesRegularizacion {
         DataTable CICLOS_EXAMENES = new DataTable();
         DataTable GRUPOS = new DataTable();
         decimal CLAVE_TIPO_EXAMEN = -1;
-        decimal TITILOS = -1, REGULARIZACIONES = -1, DERECHOS_DE_PASANTIA = -1;
+        decimal TITULOS = -1, REGULARIZACIONES = -1, DERECHOS_DE_PASANTIA = -1;
 
         String G_clave_ciclo_escolar = "";
         String G_periodo = "";
@@ -44,7 +44,7 @@ namespace ProgramacionExamenesRegularizacion {
             // Only the field matching the exam type gets the key; the other two stay -1. All three
             // go to the group query.
             if (CLAVE_TIPO_EXAMEN == 3) {
-                TITILOS = tipo_examen;
+                TITULOS = tipo_examen;
                 textBoxTituloVentana.Text = "A TÍTULO DE SUFICIENCIA";
             }
             else if (CLAVE_TIPO_EXAMEN == 4) {
@@ -123,7 +123,7 @@ namespace ProgramacionExamenesRegularizacion {
             dataGridViewListaProgramacionExamenes.Rows.Clear();
 
             obtenDatosCicloEscolar();
-            GRUPOS = this.gruposRegularizacionesTableAdapter.GetData(CICLO.clave_ciclo_escolar, CICLO.periodo, CICLO.mes, TITILOS, REGULARIZACIONES, DERECHOS_DE_PASANTIA);
+            GRUPOS = this.gruposRegularizacionesTableAdapter.GetData(CICLO.clave_ciclo_escolar, CICLO.periodo, CICLO.mes, TITULOS, REGULARIZACIONES, DERECHOS_DE_PASANTIA);
 
             for (int i = 0; i < GRUPOS.Rows.Count; i++) {
 
