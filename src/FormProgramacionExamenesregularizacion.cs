@@ -231,14 +231,14 @@ namespace ProgramacionExamenesRegularizacion {
         private void timerIniciaProgramacion_Tick(object sender, EventArgs e) {
             // Stopped first so the run happens once per click.
             timerIniciaProgramacion.Stop();
-            programaExamanesRegularizacion(LISTA_DIAS, comboBoxModo.SelectedIndex);
+            programaExamenesRegularizacion(LISTA_DIAS, comboBoxModo.SelectedIndex);
             llenaListaDeProgramacionDeExamenes();
             comboBoxModo.Enabled = true;
             pictureBoxEspera.Visible = false;
             buttonRealizaProgramacion.Enabled = true;
         }
 
-        void programaExamanesRegularizacion(ArrayList lista_dias, int modo) {
+        void programaExamenesRegularizacion(ArrayList lista_dias, int modo) {
 
             String[] m_n_dias = new string[6];
 
