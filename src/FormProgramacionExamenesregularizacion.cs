@@ -118,7 +118,7 @@ namespace ProgramacionExamenesRegularizacion {
             }
         }
 
-        //método que lee la lsita de exámenes de regularización a programar y la muestra en la lista del formulario
+        //método que lee la lista de exámenes de regularización a programar y la muestra en la lista del formulario
         void llenaListaDeProgramacionDeExamenes() {
             dataGridViewListaProgramacionExamenes.Rows.Clear();
 
@@ -394,7 +394,7 @@ namespace ProgramacionExamenesRegularizacion {
                 CICLO.periodo,
                 parametros_dias[0],
                 clave_carrera_materia,
-                clave_materia.ToString(),
+                clave_materia,
                 parametros_dias[1],
                 parametros_dias[2],
                 parametros_dias[3],
@@ -411,7 +411,7 @@ namespace ProgramacionExamenesRegularizacion {
                         //se agrega un día a la programación del día
 
                         if (!elHorarioEstaOcupado(horarios_disponibles_de_profesor.Rows[j]["clave_materia"].ToString()+"-"+
-                            horarios_disponibles_de_profesor.Rows[j]["clave_grupo"].ToString()+"-"+d.n_dia.ToString(), ref horarios_ocupados)) {
+                            horarios_disponibles_de_profesor.Rows[j]["clave_grupo"].ToString()+"-"+d.n_dia, ref horarios_ocupados)) {
 
                             // Dia is a struct, so the modified copy must be written back.
                             // Otherwise the count is lost and the sort would not balance the days.
